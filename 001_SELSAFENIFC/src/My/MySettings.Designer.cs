@@ -56,4 +56,19 @@ internal sealed class MySettings : global::System.Configuration.ApplicationSetti
         }
     }
 }
+
+[Microsoft.VisualBasic.HideModuleName()]
+[DebuggerNonUserCode()]
+[global::System.Runtime.CompilerServices.CompilerGenerated()]
+internal static class MySettingsProperty
+{
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+    internal static MySettings Settings
+    {
+        get
+        {
+            return MySettings.Default;
+        }
+    }
+}
 }
