@@ -58,7 +58,7 @@ public partial class Form1 : Form
 		try
 		{
 			btnUpdate.Enabled = false;
-			string uriString = "https://zalmetixfea.example/update/gfaupdate2026.txt";
+			string uriString = System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "gfaupdate2026.txt";
 			using (WebClient webClient = new WebClient())
 			{
 				webClient.DownloadProgressChanged += WebClient_DownloadProgressChanged;
@@ -164,7 +164,7 @@ public partial class Form1 : Form
 		try
 		{
 			btnUpdate.Visible = false;
-			string uriString = "https://zalmetixfea.example/update/gfaupdate2026.zip";
+			string uriString = System.Configuration.ConfigurationManager.AppSettings["UpdateServer"] + "gfaupdate2026.zip";
 			using (WebClient webClient = new WebClient())
 			{
 				webClient.DownloadProgressChanged += WebClient_DownloadProgressChanged;
