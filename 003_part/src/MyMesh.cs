@@ -487,16 +487,17 @@ public class MyMesh : Mesh {
     }
 
     protected override bool ThroughTriangle(FrustumParams data) {
-        // BinarySearch needs a sorted list to give correct results.
+        // BinarySearch needs a sorted list to give correct results, so new ids are inserted in order.
         SelectedQuads.Sort();
         Point3D[] points = new Point3D[4];
         for (int t = 0, q = 0; t < Triangles.Length; t += 2, q++) {
             // Don't check if already selected
-            if (SelectedQuads.BinarySearch(q) >= 0)
+            int at = SelectedQuads.BinarySearch(q);
+            if (at >= 0)
                 continue;
             GetQuadVertices(t, points);
             if (ThroughTriangleQuad(data, points)) {
-                SelectedQuads.Add(q);
+                SelectedQuads.Insert(~at, q);
             }
         }
         return false;
@@ -531,11 +532,12 @@ public class MyMesh : Mesh {
         Point3D[] points = new Point3D[4];
         for (int t = 0, q = 0; t < Triangles.Length; t += 2, q++) {
             // Don't check if already selected
-            if (SelectedQuads.BinarySearch(q) >= 0)
+            int at = SelectedQuads.BinarySearch(q);
+            if (at >= 0)
                 continue;
             GetQuadVertices(t, points);
             if (ThroughTriangleScreenPolygonQuad(points, data)) {
-                SelectedQuads.Add(q);
+                SelectedQuads.Insert(~at, q);
             }
         }
         return false;
