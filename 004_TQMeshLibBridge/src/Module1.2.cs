@@ -2,6 +2,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security;
 
+namespace TQMeshLibBridge;
+
 internal partial class Module1
 {
     /// <summary>

@@ -1,3 +1,5 @@
+namespace TQMeshLibBridge;
+
 internal partial class Module1
 {
     internal static unsafe void nvw(std.wc* @this, ulong _Newcapacity)

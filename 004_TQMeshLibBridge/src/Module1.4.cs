@@ -1,5 +1,7 @@
 using System.Runtime.InteropServices;
 
+namespace TQMeshLibBridge;
+
 internal partial class Module1
 {
     internal static unsafe std.uz*
@@ -233,7 +235,7 @@ internal partial class Module1
     internal static unsafe std.adn* ntw(std.adn* self, std.adn* _Right)
     {
         std.adn* __result;
-        __result = ntw(self, mjp(_Right));
+        __result = ntw(self, (std.adn*)(mjp(_Right) ? 1 : 0));
         return __result;
     }
 
@@ -1549,7 +1551,7 @@ internal partial class Module1
     internal static unsafe TQMesh.TQAlgorithm.Mesh**
         pjc(TQMesh.TQAlgorithm.Mesh** _First, TQMesh.TQAlgorithm.Mesh** _Last, TQMesh.TQAlgorithm.Mesh* _Val)
     {
-        return pzp(_First, _Last, _Val);
+        return pzp(_First, _Last, (ulong)_Val);
     }
 
     internal static unsafe TQMesh.TQAlgorithm.Mesh***

@@ -1,5 +1,7 @@
 using System.Runtime.InteropServices;
 
+namespace TQMeshLibBridge;
+
 internal partial class Module1
 {
     /// <summary>

@@ -1,3 +1,5 @@
+namespace TQMeshLibBridge;
+
 internal partial class Module1
 {
 	/// <summary>
@@ -184,7 +186,7 @@ internal partial class Module1
 		// The allocator is read from the first 8 bytes of self, as stored by qeg, and the slot is
 		// located through pud.
 		std.yz* val = qeh(pud(self));
-		nhd(*(long*)self, val);
+		nhd((std.acw*)(*(long*)self), val);
 	}
 
 	internal static unsafe void pvp(std.aiu* self, std.aiv* _First, std.aiv* _Last)

@@ -1,6 +1,8 @@
 using System.Runtime.CompilerServices;
 using TQMesh.TQAlgorithm;
 
+namespace TQMeshLibBridge;
+
 internal partial class Module1
 {
     /// <summary>

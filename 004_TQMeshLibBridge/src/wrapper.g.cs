@@ -1,3 +1,5 @@
+namespace TQMeshLibBridge;
+
 partial class Module1
 {
     internal static unsafe TQMesh.TQAlgorithm.Edge* kwa(TQMesh.TQAlgorithm.Mesh* a, TQMesh.TQAlgorithm.Vertex* v1, TQMesh.TQAlgorithm.Vertex* v2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool dir)
@@ -692,12 +694,12 @@ partial class Module1
     }
     internal static unsafe std.pf* loh(CppUtils.ux* a, std.pf* b)
     {
-        mdw((std.acu*)a, b);
+        mdw((std.acu*)a, (std.qp*)b);
         return b;
     }
     internal static unsafe std.pf* loi(CppUtils.ux* a, std.pf* b)
     {
-        mdx((std.acu*)a, b);
+        mdx((std.acu*)a, (std.qp*)b);
         return b;
     }
     internal static unsafe double* lol(CppUtils.uw* a, ulong i)
