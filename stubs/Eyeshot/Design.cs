@@ -13,8 +13,6 @@ namespace devDept.Eyeshot.Control
     {
         public readonly List<Entity> Entities = new List<Entity>();
         public readonly RenderContextBase RenderContext = new RenderContextBase();
-        /// <summary>The id that SetColorDrawForSelection last set, which what is drawn next stands for.</summary>
-        public int SelectionId = -1;
 
         public void Compile()
         {
@@ -57,10 +55,9 @@ namespace devDept.Eyeshot.Control
                 entity.DrawForSelection(new DrawForSelectionParams(RenderContext));
         }
 
-        /// <summary>What is drawn next is read back as the given id.</summary>
+        /// <summary>What is drawn next is read back as the given id, its colour.</summary>
         public void SetColorDrawForSelection(int id)
         {
-            SelectionId = id;
             RenderContext.Color = Color.FromArgb(255, Color.FromArgb(id));
         }
 

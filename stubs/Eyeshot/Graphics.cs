@@ -27,13 +27,8 @@ namespace devDept.Graphics
     /// <summary>What Compile or CompileVBO kept for an entity: the callback and its parameters.</summary>
     public class EntityGraphicsData : IDisposable
     {
-        public readonly Entity Owner;
         internal CompileCallback Callback;
         internal object Parameters;
-
-        internal EntityGraphicsData(Entity owner) { Owner = owner; }
-
-        public bool IsCompiled => Callback != null;
 
         /// <summary>Releases what was compiled; the data can be compiled again.</summary>
         public void Dispose() { Callback = null; Parameters = null; }
@@ -59,7 +54,7 @@ namespace devDept.Graphics
         private readonly Stack<shaderType> shaders = new Stack<shaderType>();
         private readonly Stack<depthStencilStateType> depthStates = new Stack<depthStencilStateType>();
 
-        public EntityGraphicsData CreateEntityGraphicsData(Entity owner) { return new EntityGraphicsData(owner); }
+        public EntityGraphicsData CreateEntityGraphicsData(Entity owner) { return new EntityGraphicsData(); }
 
         public void Compile(EntityGraphicsData data, CompileCallback callback, object parameters)
         {
