@@ -34,31 +34,20 @@ namespace selsafen.IFCTools
         public static OptimizeResult Optimize(string path)
         {
             var result = new OptimizeResult();
-            string text;
-            try
-            {
-                text = File.ReadAllText(path);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
-            {
-                return result;
-            }
-
-            string optimized = OptimizeText(text);
-            if (optimized == null)
-                return result;
-
             string target = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)),
                 Path.GetFileNameWithoutExtension(path) + "_optimized.ifc");
             try
             {
-                File.WriteAllText(target, optimized);
+                string optimized = OptimizeText(File.ReadAllText(path));
+                if (optimized != null)
+                {
+                    File.WriteAllText(target, optimized);
+                    result.Success = true;
+                }
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
-                return result;
             }
-            result.Success = true;
             return result;
         }
 
