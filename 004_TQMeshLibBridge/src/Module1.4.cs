@@ -235,7 +235,7 @@ internal partial class Module1
     internal static unsafe std.adn* ntw(std.adn* self, std.adn* _Right)
     {
         std.adn* __result;
-        __result = ntw(self, (std.adn*)(mjp(_Right) ? 1 : 0));
+        __result = ntw(self, mjp(_Right));
         return __result;
     }
 

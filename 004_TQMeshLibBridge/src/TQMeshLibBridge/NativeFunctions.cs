@@ -380,6 +380,8 @@ internal static partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)] [SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int* mqi(std.adn* p0);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)] [SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe std.adn* ntw(std.adn* p0, bool p1);
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)] [SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void mqj(std.qv* p0, double* p1, ulong p2);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)] [SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void mqn(std.xt* p0);
