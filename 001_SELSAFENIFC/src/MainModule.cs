@@ -6,6 +6,7 @@ namespace SELSAFEN.IFC
     [Microsoft.VisualBasic.CompilerServices.StandardModule()]
     internal sealed class MainModule
     {
+        [System.STAThread]
         public static void Main()
         {
             // CommandLineArgs excludes the executable path, so Count is zero when no arguments

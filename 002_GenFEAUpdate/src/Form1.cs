@@ -41,7 +41,7 @@ public partial class Form1 : Form
 		string tempPath = System.IO.Path.Combine(Application.StartupPath, "temp");
 		if (Directory.Exists(tempPath))
 		{
-			string[] files = Directory.GetFiles(tempPath, "*.*");
+			string[] files = Directory.GetFiles(tempPath, "*.*", SearchOption.AllDirectories);
 			foreach (string item in files)
 			{
 				list.Add(item);
@@ -92,7 +92,7 @@ public partial class Form1 : Form
 			progbar.Text = "Ready";
 			progbar.SuperscriptText = "";
 			((ProgressBar)(object)progbar).Value = 0;
-			btnUpdate.Enabled = true;
+			btnUpdate.Enabled = readlist;
 		}
 		else
 		{
@@ -142,7 +142,7 @@ public partial class Form1 : Form
 		}
 		else
 		{
-			txtInfo.Text = "GenFEA is now up to date!";
+			txtInfo.Text = "GenFEA update downloaded.";
 			btnUpdate.Visible = true;
 			btnUpdate.Text = "Close and Restart GenFEA";
 			progbar.Text = "Done";
@@ -188,7 +188,20 @@ public partial class Form1 : Form
 				string text = System.IO.Path.Combine(Application.StartupPath, "gfaupdate2026.txt");
 				string text2 = System.IO.Path.Combine(Application.StartupPath, "temp");
 				Directory.CreateDirectory(text2);
-				global::System.IO.Compression.ZipFile.ExtractToDirectory(fileName, text2);
+				try
+				{
+					global::System.IO.Compression.ZipFile.ExtractToDirectory(fileName, text2);
+				}
+				catch (Exception ex)
+				{
+					ProjectData.SetProjectError(ex);
+					Exception ex4 = ex;
+					TextBox textBox;
+					TextBox textBox2 = (textBox = txtInfo);
+					textBox2.Text = textBox.Text + "\r\n" + fileName + " -- Failed (" + ex4.ToString() + ")";
+					btnError.ForeColor = Color.Red;
+					ProjectData.ClearProjectError();
+				}
 				string[] array = File.ReadAllLines(text);
 				bool flag2 = false;
 				string[] array2 = array;
@@ -254,6 +267,7 @@ public partial class Form1 : Form
 			else
 			{
 				txtInfo.Text = "GenFEA was not able to update!";
+				btnUpdate.Visible = true;
 			}
 		}
 	}

@@ -118,9 +118,9 @@ public class MyMesh : Mesh {
                 data.RenderContext.SetColorWireframe(Color.Yellow, false);
                 break;
         }
-        // This uses the buffer built by CompileSelected. If needsCompileSelected is still true,
-        // what gets drawn is the previous selection.
-        data.RenderContext.Draw(_drawSelectedQuadsData);
+        // This uses the buffers built by CompileSelected, the edges in wireframe and the quads
+        // otherwise. If needsCompileSelected is still true, what gets drawn is the previous selection.
+        data.RenderContext.Draw(display == displayType.Wireframe ? _drawSelectedEdgesData : _drawSelectedQuadsData);
         data.RenderContext.PopShader();
         data.RenderContext.PopDepthStencilState();
     }
@@ -139,7 +139,7 @@ public class MyMesh : Mesh {
         // ColorTriangle, so either all of them carry colors or none do.
         if (Triangles[0] is ColorTriangle)
             vboParams.colors = GetVBOColors();
-        vboParams.primitiveMode = primitiveType.Quads;
+        vboParams.primitiveMode = primitiveType.Triangles;
 
         if (firstTime) {
             data.RenderContext.CompileVBO(drawData, DrawQuads, vboParams);
@@ -227,7 +227,7 @@ public class MyMesh : Mesh {
         for (int i = 0, id = 0; i < vboParams.normals.Length; i += 3, id++) {
             normals[id] = new Vector3D(vboParams.normals[i], vboParams.normals[i + 1], vboParams.normals[i + 2]);
         }
-        renderContext.DrawQuads(points, normals);
+        renderContext.DrawTriangles(points, normals);
     }
     bool firstTime = true;
     /// <summary>
@@ -266,10 +266,10 @@ public class MyMesh : Mesh {
     }
     public override void Dispose() {
         base.Dispose();
-        // These two buffers are created in InitGraphicsData and are not released by the base class
-        // here.
-        _drawSelectedQuadsData.Dispose();
-        _drawSelectedEdgesData.Dispose();
+        // These two buffers are created in InitGraphicsData, so they are null until the first
+        // compile, and are not released by the base class here.
+        _drawSelectedQuadsData?.Dispose();
+        _drawSelectedEdgesData?.Dispose();
     }
     EntityGraphicsData _drawSelectedEdgesData;
     protected override void InitGraphicsData(RenderContextBase renderContext) {
@@ -298,7 +298,7 @@ public class MyMesh : Mesh {
         GetSelectedData(out selVertices, out selNormals);
         vboParams.vertices = ConvertToFloatArray(selVertices);
         vboParams.normals = ConvertToFloatArray(selNormals);
-        vboParams.primitiveMode = primitiveType.Quads;
+        vboParams.primitiveMode = primitiveType.Triangles;
 
         renderContext.CompileVBO(_drawSelectedQuadsData, CompileSelectedQuads, vboParams);
         renderContext.Compile(_drawSelectedEdgesData, CompileSelectedEdges, renderContext);

@@ -12,7 +12,7 @@ namespace devDept.Graphics
 
     public enum depthStencilStateType { DepthTestLess, DepthEnabledAllowReplace }
 
-    public enum primitiveType { Triangles, Quads, Lines }
+    public enum primitiveType { Triangles, Lines }
 
     public delegate void CompileCallback(RenderContextBase renderContext, object parameters);
 
@@ -74,8 +74,6 @@ namespace devDept.Graphics
         }
 
         public void DrawTriangles(Point3D[] points, Vector3D[] normals) { Record(primitiveType.Triangles, points, normals); }
-
-        public void DrawQuads(Point3D[] points, Vector3D[] normals) { Record(primitiveType.Quads, points, normals); }
 
         public void DrawLines(Point3D[] points) { Record(primitiveType.Lines, points, null); }
 

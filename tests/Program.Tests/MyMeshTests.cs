@@ -82,8 +82,9 @@ namespace Program.Tests
             MyMesh mesh = Grid();
             RenderContextBase context = design.RenderContext;
             design.Draw(displayType.Shaded);
+            // Six vertices a quad, the stream of its two triangles.
             Drawn quads = Assert.Single(context.Drawn);
-            Assert.Equal(primitiveType.Quads, quads.Primitive);
+            Assert.Equal(primitiveType.Triangles, quads.Primitive);
             Assert.Equal(24, quads.Points.Length);
             Assert.Equal(new Point3D(20, 10, 0).ToString(), quads.Points[8].ToString());
 
@@ -97,9 +98,10 @@ namespace Program.Tests
                 Drawn selected = context.Drawn.Last();
                 Assert.Equal(Color.Yellow.ToArgb(), selected.Color.ToArgb());
                 Assert.Equal(depthStencilStateType.DepthEnabledAllowReplace, selected.DepthState);
-                Assert.Equal(Quad(10, 0, 20, 10).Concat(Quad(0, 10, 10, 20)).Select(p => p.ToString()),
-                    selected.Points.Select(p => p.ToString()).Where((p, i) => i % 6 != 3 && i % 6 != 4));
-                Assert.Equal(display == displayType.Wireframe ? primitiveType.Lines : primitiveType.Quads, context.Drawn[0].Primitive);
+                if (display != displayType.Wireframe)
+                    Assert.Equal(Quad(10, 0, 20, 10).Concat(Quad(0, 10, 10, 20)).Select(p => p.ToString()),
+                        selected.Points.Select(p => p.ToString()).Where((p, i) => i % 6 != 3 && i % 6 != 4));
+                Assert.Equal(display == displayType.Wireframe ? primitiveType.Lines : primitiveType.Triangles, context.Drawn[0].Primitive);
                 Assert.NotEqual(Color.Yellow.ToArgb(), context.Drawn[0].Color.ToArgb());
                 Assert.Equal(depthStencilStateType.DepthTestLess, context.DepthState);
             }

@@ -32,7 +32,7 @@ namespace Program.Tests
                     foreach (Process genfea in Process.GetProcessesByName("GenFEA"))
                         genfea.Kill();
                 }
-                Say("ready", Modal.PumpUntil(() => form.btnUpdate.Enabled && form.btnUpdate.Text == "Update Now", 20).ToString());
+                Say("ready", Modal.PumpUntil(() => form.btnUpdate.Text == "Update Now", 20).ToString());
                 Report(form);
                 if (mode == "toggle")
                 {

@@ -126,6 +126,8 @@ namespace Program.Tests
             Serve();
             Directory.CreateDirectory(Path.Combine(updater, "temp"));
             File.WriteAllText(Path.Combine(updater, "temp", "left.txt"), "from an earlier update");
+            Directory.CreateDirectory(Path.Combine(updater, "temp", "Docs"));
+            File.WriteAllText(Path.Combine(updater, "temp", "Docs", "left.txt"), "from an earlier update");
             using (Process genfea = Process.Start(new ProcessStartInfo(InstallGenFEA()) { UseShellExecute = false }))
             {
                 List<string> seen = Drive("start");
@@ -137,7 +139,7 @@ namespace Program.Tests
                 Assert.Contains("info: GenFEA Documents Folder: " + home + "\\ZALMETIX\\FEA\\", seen);
                 Assert.True(genfea.HasExited);
                 Assert.Equal("button: Update Now", seen[seen.IndexOf("ready: True") + 1]);
-                Assert.Empty(Directory.GetFiles(Path.Combine(updater, "temp")));
+                Assert.Empty(Directory.GetFiles(Path.Combine(updater, "temp"), "*", SearchOption.AllDirectories));
             }
         }
 
@@ -181,6 +183,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void A_package_that_cannot_be_extracted_is_reported_as_a_partial_update()
+        {
+            File.WriteAllText(Path.Combine(served, "gfaupdate2026.zip"), "not a zip");
+            Serve();
+            List<string> seen = Drive("update");
+            Assert.True(seen.Contains("done: True"), string.Join("\n", seen));
+            Assert.Contains(seen, l => l.StartsWith($"info: {updater}/gfaupdate2026.zip -- Failed (System.IO.InvalidDataException"));
+            Assert.Equal("info: GenFEA Partially Updated", seen.Last(l => l.StartsWith("info")));
+            Assert.Equal("2025.1", File.ReadAllText(Path.Combine(updater, "gfa.txt")).Trim());
+        }
+
+        [Fact]
         public void The_bang_button_hides_and_shows_the_ring()
         {
             Serve();
@@ -201,11 +215,11 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void An_unreachable_server_is_reported_and_the_updater_still_gets_ready()
+        public void An_unreachable_server_is_reported_and_without_the_list_Update_stays_disabled()
         {
             List<string> seen = Drive("ready");
             Assert.Contains(seen, l => l.StartsWith("message: ") && l.Contains("Error"));
-            Assert.Equal("button: Update Now", seen[seen.IndexOf("ready: True") + 1]);
+            Assert.Equal("button: Update Now (disabled)", seen[seen.IndexOf("ready: True") + 1]);
         }
     }
 }
