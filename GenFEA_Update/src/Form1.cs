@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using CircularProgressBar;
 using GenFEA_Update.My;
-using GenFEA_Update.My.Resources;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace GenFEA_Update;
 
@@ -34,27 +31,26 @@ public partial class Form1 : Form
 		InitializeComponent();
 	}
 
-	[DebuggerStepThrough]
 	private async void Form1_Load(object sender, EventArgs e)
 	{
-		List<string> list = new List<string>();
-		string tempPath = System.IO.Path.Combine(Application.StartupPath, "temp");
+		List<string> tempFiles = new List<string>();
+		string tempPath = Path.Combine(Application.StartupPath, "temp");
 		if (Directory.Exists(tempPath))
 		{
 			string[] files = Directory.GetFiles(tempPath, "*.*", SearchOption.AllDirectories);
-			foreach (string item in files)
+			foreach (string file in files)
 			{
-				list.Add(item);
+				tempFiles.Add(file);
 			}
 		}
-		foreach (string item2 in list)
+		foreach (string file in tempFiles)
 		{
-			MyProject.Computer.FileSystem.DeleteFile(item2);
+			MyProject.Computer.FileSystem.DeleteFile(file);
 		}
 		txtInfo.Text = "Waiting for GenFEA.exe to exit...";
 		progbar.Text = "...";
 		progbar.SuperscriptText = "";
-		((ProgressBar)(object)progbar).Value = 0;
+		progbar.Value = 0;
 		try
 		{
 			btnUpdate.Enabled = false;
@@ -68,10 +64,7 @@ public partial class Form1 : Form
 		}
 		catch (Exception ex)
 		{
-			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
-			MessageBox.Show(ex2.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-			ProjectData.ClearProjectError();
+			MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		}
 		finally
 		{
@@ -91,23 +84,23 @@ public partial class Form1 : Form
 			btnUpdate.Text = "Update Now";
 			progbar.Text = "Ready";
 			progbar.SuperscriptText = "";
-			((ProgressBar)(object)progbar).Value = 0;
+			progbar.Value = 0;
 			btnUpdate.Enabled = readlist;
 		}
 		else
 		{
 			progbar.SuperscriptText = "";
-			((ProgressBar)(object)progbar).Value = 0;
+			progbar.Value = 0;
 		}
 	}
 
-	private void WebClient_DownloadProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e)
+	private void WebClient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
 	{
-		if (Operators.CompareString(btnUpdate.Text, "Update Now", TextCompare: false) == 0)
+		if (btnUpdate.Text == "Update Now")
 		{
-			((ProgressBar)(object)progbar).Value = e.ProgressPercentage;
-			progbar.Text = Conversions.ToString(e.ProgressPercentage);
-			((Control)progbar).Refresh();
+			progbar.Value = e.ProgressPercentage;
+			progbar.Text = e.ProgressPercentage.ToString();
+			progbar.Refresh();
 			Refresh();
 			progbar.SuperscriptText = "%";
 		}
@@ -129,14 +122,14 @@ public partial class Form1 : Form
 		if (!readlist)
 		{
 			txtInfo.Text = "";
-			using (StreamReader streamReader = new StreamReader(System.IO.Path.Combine(Application.StartupPath, "gfaupdate2026.txt")))
+			using (StreamReader streamReader = new StreamReader(Path.Combine(Application.StartupPath, "gfaupdate2026.txt")))
 			{
 				strNewVer = streamReader.ReadLine();
 				strNewVer = streamReader.ReadLine();
 			}
-			string text = File.ReadAllText(Application.StartupPath + "\\gfa.txt");
-			txtInfo.Text = "Latest Version: " + strNewVer + "\r\nInstalled Version: " + text + "\r\n";
-			txtInfo.Text = txtInfo.Text + "\r\nLocations: \r\n\r\nGenFEA Install Path: " + strAppData + "\r\n\r\nGenFEA Documents Folder: " + strMyDocs;
+			string installedVersion = File.ReadAllText(Application.StartupPath + "\\gfa.txt");
+			txtInfo.Text = "Latest Version: " + strNewVer + "\r\nInstalled Version: " + installedVersion + "\r\n";
+			txtInfo.Text += "\r\nLocations: \r\n\r\nGenFEA Install Path: " + strAppData + "\r\n\r\nGenFEA Documents Folder: " + strMyDocs;
 			readlist = true;
 			progbar.Text = "Ready";
 		}
@@ -149,16 +142,15 @@ public partial class Form1 : Form
 		}
 	}
 
-	[DebuggerStepThrough]
 	private async void btnUpdate_Click(object sender, EventArgs e)
 	{
-		if (Operators.CompareString(btnUpdate.Text, "Close and Restart GenFEA", TextCompare: false) == 0)
+		if (btnUpdate.Text == "Close and Restart GenFEA")
 		{
 			Process.Start(strAppData + "GenFEA.exe");
 			Close();
 			return;
 		}
-		bool flag = true;
+		bool downloaded = true;
 		txtInfo.Text = "Attempting to download the GenFEA update...";
 		progbar.Text = "Busy";
 		try
@@ -174,93 +166,73 @@ public partial class Form1 : Form
 		}
 		catch (Exception ex)
 		{
-			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
-			MessageBox.Show(ex2.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-			flag = false;
-			ProjectData.ClearProjectError();
+			MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			downloaded = false;
 		}
 		finally
 		{
-			if (flag)
+			if (downloaded)
 			{
-				string fileName = System.IO.Path.Combine(Application.StartupPath, "gfaupdate2026.zip");
-				string text = System.IO.Path.Combine(Application.StartupPath, "gfaupdate2026.txt");
-				string text2 = System.IO.Path.Combine(Application.StartupPath, "temp");
-				Directory.CreateDirectory(text2);
+				string zipPath = Path.Combine(Application.StartupPath, "gfaupdate2026.zip");
+				string listPath = Path.Combine(Application.StartupPath, "gfaupdate2026.txt");
+				string tempPath = Path.Combine(Application.StartupPath, "temp");
+				Directory.CreateDirectory(tempPath);
 				try
 				{
-					global::System.IO.Compression.ZipFile.ExtractToDirectory(fileName, text2);
+					ZipFile.ExtractToDirectory(zipPath, tempPath);
 				}
 				catch (Exception ex)
 				{
-					ProjectData.SetProjectError(ex);
-					Exception ex4 = ex;
-					TextBox textBox;
-					TextBox textBox2 = (textBox = txtInfo);
-					textBox2.Text = textBox.Text + "\r\n" + fileName + " -- Failed (" + ex4.ToString() + ")";
+					txtInfo.Text += "\r\n" + zipPath + " -- Failed (" + ex.ToString() + ")";
 					btnError.ForeColor = Color.Red;
-					ProjectData.ClearProjectError();
 				}
-				string[] array = File.ReadAllLines(text);
-				bool flag2 = false;
-				string[] array2 = array;
-				foreach (string text3 in array2)
+				string[] lines = File.ReadAllLines(listPath);
+				bool inList = false;
+				foreach (string line in lines)
 				{
-					if (Operators.CompareString(text3, "--List--", TextCompare: false) == 0)
+					if (line == "--List--")
 					{
-						flag2 = true;
+						inList = true;
 						continue;
 					}
-					if (!flag2 || !text3.Contains("|"))
+					if (!inList || !line.Contains("|"))
 					{
 						continue;
 					}
-					string[] array3 = text3.Split('|');
-					string text4 = array3[0].Trim();
-					string text5 = array3[1].Trim();
-					text5 = text5.Replace("%appdata%", Directory.GetParent(Application.StartupPath).FullName + "\\");
-					text5 = text5.Replace("%docs%", MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\ZALMETIX\\FEA\\");
-					string directoryName = System.IO.Path.GetDirectoryName(text5);
+					string[] parts = line.Split('|');
+					string source = parts[0].Trim();
+					string destination = parts[1].Trim();
+					destination = destination.Replace("%appdata%", Directory.GetParent(Application.StartupPath).FullName + "\\");
+					destination = destination.Replace("%docs%", MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + "\\ZALMETIX\\FEA\\");
+					string directoryName = Path.GetDirectoryName(destination);
 					if (!Directory.Exists(directoryName))
 					{
 						Directory.CreateDirectory(directoryName);
 					}
 					try
 					{
-						File.Copy(System.IO.Path.Combine(text2, text4), text5 + System.IO.Path.GetFileName(text4), overwrite: true);
-						TextBox textBox;
-						TextBox textBox2 = (textBox = txtInfo);
-						textBox2.Text = textBox.Text + "\r\n" + text5 + System.IO.Path.GetFileName(text4) + " -- Success";
+						File.Copy(Path.Combine(tempPath, source), destination + Path.GetFileName(source), overwrite: true);
+						txtInfo.Text += "\r\n" + destination + Path.GetFileName(source) + " -- Success";
 					}
 					catch (Exception ex)
 					{
-						ProjectData.SetProjectError(ex);
-						Exception ex3 = ex;
-						TextBox textBox;
-						TextBox textBox2 = (textBox = txtInfo);
-						textBox2.Text = textBox.Text + "\r\n" + text5 + System.IO.Path.GetFileName(text4) + " -- Failed (" + ex3.ToString() + ")";
+						txtInfo.Text += "\r\n" + destination + Path.GetFileName(source) + " -- Failed (" + ex.ToString() + ")";
 						btnError.ForeColor = Color.Red;
-						ProjectData.ClearProjectError();
 					}
 				}
-				MyProject.Computer.FileSystem.DeleteFile(fileName);
-				MyProject.Computer.FileSystem.DeleteFile(text);
+				MyProject.Computer.FileSystem.DeleteFile(zipPath);
+				MyProject.Computer.FileSystem.DeleteFile(listPath);
 				if (btnError.ForeColor == Color.Red)
 				{
-					TextBox textBox;
-					TextBox textBox2 = (textBox = txtInfo);
-					textBox2.Text = textBox.Text + "\r\nGenFEA Partially Updated";
+					txtInfo.Text += "\r\nGenFEA Partially Updated";
 					btnUpdate.Text = "Close and Restart GenFEA";
 					Interaction.MsgBox("Some issues prevented the update from completing successfully. Please refer to the output window for specific details.", MsgBoxStyle.Critical, "GenFEA Update");
-					((Control)progbar).Visible = false;
+					progbar.Visible = false;
 				}
 				else
 				{
 					File.WriteAllText(Application.StartupPath + "\\gfa.txt", strNewVer);
-					TextBox textBox;
-					TextBox textBox3 = (textBox = txtInfo);
-					textBox3.Text = textBox.Text + "\r\nGenFEA is now up to date!";
+					txtInfo.Text += "\r\nGenFEA is now up to date!";
 					btnUpdate.Text = "Close and Restart GenFEA";
 				}
 			}
@@ -274,6 +246,6 @@ public partial class Form1 : Form
 
 	private void btnError_Click(object sender, EventArgs e)
 	{
-		((Control)progbar).Visible = !((Control)progbar).Visible;
+		progbar.Visible = !progbar.Visible;
 	}
 }
