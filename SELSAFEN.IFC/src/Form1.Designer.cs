@@ -39,7 +39,7 @@ public partial class Form1 : Form
     {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.btnOK = new Button();
-            this.btnOK.Click += new EventHandler(this.Button1_Click);
+            this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.Label1 = new Label();
             this.txtFPath = new TextBox();
             this.PictureBox1 = new PictureBox();

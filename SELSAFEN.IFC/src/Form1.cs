@@ -32,7 +32,7 @@ namespace SELSAFEN.IFC
             }
 
         }
-        private void Button1_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             var path = txtFPath.Text;
             if (Computer.FileSystem.FileExists(path))
