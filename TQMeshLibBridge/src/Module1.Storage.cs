@@ -19,8 +19,7 @@ internal partial class Module1
     }
     internal static unsafe std.acc* nwa(std.vv* @this)
     {
-        std.acc* return_value = mau((std.acb*)@this);
-        return return_value;
+        return mau((std.acb*)@this);
     }
     internal static unsafe std.acd* nwc(std.acd* @this)
     {
@@ -65,8 +64,7 @@ internal partial class Module1
     }
     internal static unsafe TQMesh.TQAlgorithm.Facet** nwt(std.pj* @this)
     {
-        TQMesh.TQAlgorithm.Facet** return_value = obn((std.aey*)@this);
-        return return_value;
+        return obn((std.aey*)@this);
     }
     internal static unsafe void nww(std.aez* _Al, std.aeb* _Ptr, ulong _Count)
     {
@@ -94,8 +92,7 @@ internal partial class Module1
     }
     internal static unsafe TQMesh.TQAlgorithm.Facet** nxb(std.pg* @this)
     {
-        TQMesh.TQAlgorithm.Facet** return_value = obp((std.afb*)@this);
-        return return_value;
+        return obp((std.afb*)@this);
     }
     internal static unsafe void nxe(std.afc* _Al, std.aea* _Ptr, ulong _Count)
     {
@@ -122,40 +119,33 @@ internal partial class Module1
     internal static unsafe double* nxj(CppUtils.ux* @this)
     {
         // Index 2 of the three-element storage.
-        double* return_value = sgi((std.acu*)@this, 2ul);
-        return return_value;
+        return sgi((std.acu*)@this, 2ul);
     }
     internal static unsafe double* nxk(CppUtils.ux* @this)
     {
         // Index 1 of the three-element storage.
-        double* return_value = sgi((std.acu*)@this, 1ul);
-        return return_value;
+        return sgi((std.acu*)@this, 1ul);
     }
     internal static unsafe double* nxl(CppUtils.ux* @this)
     {
         // Index 0 of the three-element storage.
-        double* return_value = sgi((std.acu*)@this, 0ul);
-        return return_value;
+        return sgi((std.acu*)@this, 0ul);
     }
     internal static unsafe double* nxm(CppUtils.uw* @this)
     {
-        double* return_value = sgj((std.acv*)@this, 2ul);
-        return return_value;
+        return sgj((std.acv*)@this, 2ul);
     }
     internal static unsafe double* nxn(CppUtils.uw* @this)
     {
-        double* return_value = sgj((std.acv*)@this, 1ul);
-        return return_value;
+        return sgj((std.acv*)@this, 1ul);
     }
     internal static unsafe double* nxo(CppUtils.uw* @this)
     {
-        double* return_value = sgj((std.acv*)@this, 0ul);
-        return return_value;
+        return sgj((std.acv*)@this, 0ul);
     }
     internal static unsafe TQMesh.TQAlgorithm.Boundary* nxr(std.yz* @this)
     {
-        TQMesh.TQAlgorithm.Boundary* return_value = *(TQMesh.TQAlgorithm.Boundary**)@this;
-        return return_value;
+        return *(TQMesh.TQAlgorithm.Boundary**)@this;
     }
     internal static unsafe void nxs(std.yz* @this)
     {
@@ -255,8 +245,7 @@ internal partial class Module1
         // kfm() * ulp >= 1, so the result depends on the tolerance and ulp rather than on the size
         // of the value. A NaN magnitude never passes, because the comparison is false.
         double magnitude = ltk(value);
-        bool return_value = magnitude <= kfm() * magnitude * ulp;
-        return return_value;
+        return magnitude <= kfm() * magnitude * ulp;
     }
     internal static unsafe std.jb* jvf(std.jb* @this)
     {
@@ -268,8 +257,7 @@ internal partial class Module1
     }
     internal static unsafe sbyte* sgv(std.gl* @this)
     {
-        sbyte* return_value = jvb((std.iz*)@this);
-        return return_value;
+        return jvb((std.iz*)@this);
     }
     internal static unsafe void nzf(std.ajj* @this)
     {
@@ -304,33 +292,27 @@ internal partial class Module1
     }
     internal static unsafe std.ajs* nzx(std.aiu* @this)
     {
-        std.ajs* return_value = ocp((std.ake*)@this);
-        return return_value;
+        return ocp((std.ake*)@this);
     }
     internal static unsafe std.ajt* nzz(std.aiw* @this)
     {
-        std.ajt* return_value = ocr((std.akf*)@this);
-        return return_value;
+        return ocr((std.akf*)@this);
     }
     internal static unsafe std.aju* oab(std.aix* @this)
     {
-        std.aju* return_value = oct((std.akg*)@this);
-        return return_value;
+        return oct((std.akg*)@this);
     }
     internal static unsafe std.ky* oad(std.kx* @this)
     {
-        std.ky* return_value = (std.ky*)@this;
-        return return_value;
+        return (std.ky*)@this;
     }
     internal static unsafe float oav(std.xc* @this)
     {
-        float return_value = *sha(@this);
-        return return_value;
+        return *sha(@this);
     }
     internal static unsafe std.ajw* obl(std.ajv* @this)
     {
-        std.ajw* return_value = (std.ajw*)@this;
-        return return_value;
+        return (std.ajw*)@this;
     }
     internal static unsafe void obm(std.ajw* @this, TQMesh.TQAlgorithm.Vertex* _Ptr)
     {
@@ -346,18 +328,15 @@ internal partial class Module1
     {
         // The size limit is a fixed constant and does not depend on the allocator's state. The
         // same holds for the other limit getters below.
-        ulong return_value = 768614336404564650ul;
-        return return_value;
+        return 768614336404564650ul;
     }
     internal static unsafe ulong obq(std.afc* allocator)
     {
-        ulong return_value = 768614336404564650ul;
-        return return_value;
+        return 768614336404564650ul;
     }
     internal static unsafe std.ajy* obr(std.ajx* @this)
     {
-        std.ajy* return_value = (std.ajy*)@this;
-        return return_value;
+        return (std.ajy*)@this;
     }
     internal static unsafe void obs(std.ajy* @this, TQMesh.TQAlgorithm.Boundary* _Ptr)
     {
@@ -371,13 +350,11 @@ internal partial class Module1
     }
     internal static unsafe std.zc* sgl(std.ur* @this)
     {
-        std.zc* return_value = shw((std.afg*)@this);
-        return return_value;
+        return shw((std.afg*)@this);
     }
     internal static unsafe std.aka* obw(std.ajz* @this)
     {
-        std.aka* return_value = (std.aka*)@this;
-        return return_value;
+        return (std.aka*)@this;
     }
     internal static unsafe void obx(std.aka* @this, TQMesh.TQAlgorithm.Edge* _Ptr)
     {
@@ -391,23 +368,19 @@ internal partial class Module1
     }
     internal static unsafe std.ada* sgq(std.tu* @this)
     {
-        std.ada* return_value = shz((std.afj*)@this);
-        return return_value;
+        return shz((std.afj*)@this);
     }
     internal static unsafe ulong obz(std.ada* allocator)
     {
-        ulong return_value = 768614336404564650ul;
-        return return_value;
+        return 768614336404564650ul;
     }
     internal static unsafe ulong oca(std.adb* allocator)
     {
-        ulong return_value = 768614336404564650ul;
-        return return_value;
+        return 768614336404564650ul;
     }
     internal static unsafe ulong ocb(std.afl* allocator)
     {
-        ulong return_value = 768614336404564650ul;
-        return return_value;
+        return 768614336404564650ul;
     }
     internal static unsafe std.zc* occ(std.zc* @this, std.zc* _Al)
     {
@@ -479,88 +452,71 @@ internal partial class Module1
     }
     internal static unsafe std.ajs* ocp(std.ake* @this)
     {
-        std.ajs* return_value = (std.ajs*)@this;
-        return return_value;
+        return (std.ajs*)@this;
     }
     internal static unsafe std.ajt* ocr(std.akf* @this)
     {
-        std.ajt* return_value = (std.ajt*)@this;
-        return return_value;
+        return (std.ajt*)@this;
     }
     internal static unsafe std.aju* oct(std.akg* @this)
     {
-        std.aju* return_value = (std.aju*)@this;
-        return return_value;
+        return (std.aju*)@this;
     }
     internal static unsafe std.aak* sff(std.xm* @this)
     {
-        std.aak* return_value = sgw((std.aec*)@this);
-        return return_value;
+        return sgw((std.aec*)@this);
     }
     internal static unsafe ulong ocv(std.aak* allocator)
     {
-        ulong return_value = 288230376151711743ul;
-        return return_value;
+        return 288230376151711743ul;
     }
     internal static unsafe std.aan* sfh(std.xn* @this)
     {
-        std.aan* return_value = sgx((std.aed*)@this);
-        return return_value;
+        return sgx((std.aed*)@this);
     }
     internal static unsafe ulong ocx(std.aan* allocator)
     {
-        ulong return_value = 256204778801521550ul;
-        return return_value;
+        return 256204778801521550ul;
     }
     internal static unsafe std.aap* sfj(std.xo* @this)
     {
-        std.aap* return_value = sgy((std.aee*)@this);
-        return return_value;
+        return sgy((std.aee*)@this);
     }
     internal static unsafe ulong ocz(std.aap* allocator)
     {
-        ulong return_value = 288230376151711743ul;
-        return return_value;
+        return 288230376151711743ul;
     }
     internal static unsafe std.aaq* sfl(std.xp* @this)
     {
-        std.aaq* return_value = sgz((std.aef*)@this);
-        return return_value;
+        return sgz((std.aef*)@this);
     }
     internal static unsafe ulong odb(std.aaq* allocator)
     {
-        ulong return_value = 256204778801521550ul;
-        return return_value;
+        return 256204778801521550ul;
     }
     internal static unsafe float* sha(std.xc* @this)
     {
-        float* return_value = sif((std.aat*)@this);
-        return return_value;
+        return sif((std.aat*)@this);
     }
     internal static unsafe std.aav* sfn(std.xt* @this)
     {
-        std.aav* return_value = shb((std.aeg*)@this);
-        return return_value;
+        return shb((std.aeg*)@this);
     }
     internal static unsafe ulong odi(std.aav* allocator)
     {
-        ulong return_value = 135637824071393761ul;
-        return return_value;
+        return 135637824071393761ul;
     }
     internal static unsafe ulong odk(std.aax* allocator)
     {
-        ulong return_value = 104811045873349725ul;
-        return return_value;
+        return 104811045873349725ul;
     }
     internal static unsafe ulong odl(std.abz* allocator)
     {
-        ulong return_value = 2305843009213693951ul;
-        return return_value;
+        return 2305843009213693951ul;
     }
     internal static unsafe ulong odm(std.ym* allocator)
     {
-        ulong return_value = 2305843009213693951ul;
-        return return_value;
+        return 2305843009213693951ul;
     }
     internal static unsafe std.aer* mlq(std.aer* @this, ulong _Count, uint* _Val, std.aes* _Al)
     {
@@ -581,8 +537,7 @@ internal partial class Module1
     }
     internal static unsafe ulong odt(std.zc* allocator)
     {
-        ulong return_value = 2305843009213693951ul;
-        return return_value;
+        return 2305843009213693951ul;
     }
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.akc* odu(std.akc* @this, std.akc* other)
@@ -627,8 +582,7 @@ internal partial class Module1
     }
     internal static unsafe ulong odw(std.aas* allocator)
     {
-        ulong return_value = 2305843009213693951ul;
-        return return_value;
+        return 2305843009213693951ul;
     }
     internal static unsafe std.aav* shb(std.aeg* @this)
     {
@@ -782,8 +736,7 @@ internal partial class Module1
     {
         // Positive modulo. For example, n = 7 and M = 3 gives 1. M = 0 throws
         // DivideByZeroException.
-        ulong return_value = (n % M + M) % M;
-        return return_value;
+        return (n % M + M) % M;
     }
     internal static unsafe void ogi(std.us* _First, std.us* _Last)
     {
@@ -795,13 +748,11 @@ internal partial class Module1
     }
     internal static unsafe TQMesh.TQAlgorithm.Vertex** ogn(TQMesh.TQAlgorithm.Vertex*** _It)
     {
-        TQMesh.TQAlgorithm.Vertex** return_value = *_It;
-        return return_value;
+        return *_It;
     }
     internal static unsafe double* ogp(std.pf* _It)
     {
-        double* return_value = pdk(_It);
-        return return_value;
+        return pdk(_It);
     }
     internal static unsafe void ogr(std.pg* _First, std.pg* _Last)
     {
@@ -809,8 +760,7 @@ internal partial class Module1
     }
     internal static unsafe TQMesh.TQAlgorithm.Facet** ogu(TQMesh.TQAlgorithm.Facet*** _Val)
     {
-        TQMesh.TQAlgorithm.Facet** return_value = *_Val;
-        return return_value;
+        return *_Val;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ogv(CppUtils.kd* segmentStart, CppUtils.kd* segmentEnd, CppUtils.kd* p, CppUtils.kd* q, CppUtils.kd* r)
@@ -867,8 +817,7 @@ internal partial class Module1
     }
     internal static unsafe TQMesh.TQAlgorithm.Mesh** ohr(TQMesh.TQAlgorithm.Mesh*** _Val)
     {
-        TQMesh.TQAlgorithm.Mesh** return_value = *_Val;
-        return return_value;
+        return *_Val;
     }
     internal static unsafe void ohs(std.vw* _It, TQMesh.TQAlgorithm.Mesh*** _UIt)
     {
@@ -1017,8 +966,7 @@ internal partial class Module1
     }
     internal static unsafe ulong ojw(std.aat* @this, int* _Keyval)
     {
-        ulong return_value = lvg((std.ih*)pan((std.ahs*)@this), _Keyval);
-        return return_value;
+        return lvg((std.ih*)pan((std.ahs*)@this), _Keyval);
     }
     internal static unsafe aj.__l2.wy* ojy(aj.__l2.wy* _Arg)
     {
@@ -1045,8 +993,7 @@ internal partial class Module1
     }
     internal static unsafe int* olh(std.xq* _Val)
     {
-        int* return_value = (int*)_Val;
-        return return_value;
+        return (int*)_Val;
     }
     internal static unsafe std.gl* olj(std.gl* _Arg)
     {

@@ -15,26 +15,22 @@ internal partial class Module1
 
     internal static unsafe CppUtils.kd* kfc(CppUtils.kd** _It)
     {
-        CppUtils.kd* b = *_It;
-        return b;
+        return *_It;
     }
 
     internal static unsafe int* kfd(int* _Val)
     {
-        int* b = _Val;
-        return b;
+        return _Val;
     }
 
     internal static unsafe std.ln* kfg(std.ln* _Arg)
     {
-        std.ln* b = _Arg;
-        return b;
+        return _Arg;
     }
 
     internal static unsafe int* kfh(int* _Arg)
     {
-        int* b = _Arg;
-        return b;
+        return _Arg;
     }
 
     /// <summary>
@@ -51,8 +47,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* @new(ulong _Unnamed_parameter1, void* _Where, o.__clr_placement_new_t _Unnamed_parameter3)
     {
-        void* b = _Where;
-        return b;
+        return _Where;
     }
 
     /// <summary>
@@ -60,8 +55,7 @@ internal partial class Module1
     /// </summary>
     internal static double kfl()
     {
-        double result = 2.2250738585072014E-308;
-        return result;
+        return 2.2250738585072014E-308;
     }
 
     /// <summary>
@@ -69,8 +63,7 @@ internal partial class Module1
     /// </summary>
     internal static double kfm()
     {
-        double result = 2.220446049250313E-16;
-        return result;
+        return 2.220446049250313E-16;
     }
 
     internal static unsafe void kfn(std._Iterator_base0* this_, void* _Unnamed_parameter1)
@@ -88,22 +81,19 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint kfr(ulong _Value)
     {
-        uint b = qox(_Value - 1uL) + 1u;
-        return b;
+        return qox(_Value - 1uL) + 1u;
     }
 
     internal static unsafe std.iq* kfs(std.iq* _Result, sbyte* _Str, ulong _Len)
     {
         lwj(_Result, _Str, _Len);
-        std.iq* b = _Result;
-        return b;
+        return _Result;
     }
 
     internal static unsafe std.ip* kfs(std.ip* _Result, char* _Str, ulong _Len)
     {
         kip(_Result, _Str, _Len);
-        std.ip* b = _Result;
-        return b;
+        return _Result;
     }
 
     /// <summary>
@@ -112,8 +102,7 @@ internal partial class Module1
     internal static unsafe std.error_category._Addr_storage* kfu(std.error_category._Addr_storage* _Arg, ulong _Addr_num)
     {
         *(long*)_Arg = (long)_Addr_num;
-        std.error_category._Addr_storage* b = _Arg;
-        return b;
+        return _Arg;
     }
 
     internal static unsafe void kfw(std.error_category* _Left)
@@ -123,14 +112,12 @@ internal partial class Module1
 
     internal static unsafe int kfy(std.error_code* this_)
     {
-        int b = *(int*)this_;
-        return b;
+        return *(int*)this_;
     }
 
     internal static unsafe int kgc(std.error_condition* this_)
     {
-        int b = *(int*)this_;
-        return b;
+        return *(int*)this_;
     }
 
     /// <summary>
@@ -139,15 +126,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool kge(std.error_condition* _Left, std.error_condition* _Right)
     {
-        bool b = ((kft(kgd(_Left), kgd(_Right)) && kgc(_Left) == kgc(_Right)) ? true : false);
-        return b;
+        return kft(kgd(_Left), kgd(_Right)) && kgc(_Left) == kgc(_Right);
     }
 
     internal static unsafe std.error_condition* kgf(std.error_category* this_, std.error_condition* _Unnamed_parameter2, int _Errval)
     {
         kgb(_Unnamed_parameter2, _Errval, this_);
-        std.error_condition* b = _Unnamed_parameter2;
-        return b;
+        return _Unnamed_parameter2;
     }
 
     /// <summary>
@@ -155,8 +140,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool kgg(std.error_category* this_, std.error_code* _Code, int _Errval)
     {
-        bool b = ((kft(this_, kfz(_Code)) && kfy(_Code) == _Errval) ? true : false);
-        return b;
+        return kft(this_, kfz(_Code)) && kfy(_Code) == _Errval;
     }
 
     /// <summary>
@@ -165,8 +149,7 @@ internal partial class Module1
     internal static unsafe std.error_code* kgh(std.error_code* this_, std.errc _Ec)
     {
         kfx(this_, (int)_Ec, kgx());
-        std.error_code* b = this_;
-        return b;
+        return this_;
     }
 
     internal static unsafe void kgl(std._System_error_message* _Right)
@@ -217,14 +200,12 @@ internal partial class Module1
 
     internal static unsafe std.error_category* kgx()
     {
-        std.error_category* b = (std.error_category*)qqy();
-        return b;
+        return (std.error_category*)qqy();
     }
 
     internal static unsafe std.error_category* kgy()
     {
-        std.error_category* b = (std.error_category*)qqz();
-        return b;
+        return (std.error_category*)qqz();
     }
 
     /// <summary>
@@ -233,8 +214,7 @@ internal partial class Module1
     internal static unsafe std.error_code* kgz(std.error_code* this_, __std_win_error _Errno)
     {
         kfx(this_, (int)(uint)_Errno, kgy());
-        std.error_code* b = this_;
-        return b;
+        return this_;
     }
 
     internal static unsafe void khb(std._Ref_count_base* this_)
@@ -244,15 +224,13 @@ internal partial class Module1
 
     internal static unsafe void* khf(std._Ref_count_base* this_, type_info* _Unnamed_parameter1)
     {
-        void* b = (void*)0L;
-        return b;
+        return (void*)0L;
     }
 
     internal static unsafe std.ios_base* khj(std.ios_base* _Iosbase)
     {
         qpd(_Iosbase, 8192, 12288);
-        std.ios_base* b = _Iosbase;
-        return b;
+        return _Iosbase;
     }
 
     /// <summary>
@@ -277,8 +255,7 @@ internal partial class Module1
 
     internal static unsafe bool khl(sbyte _Byte, _iobuf* _File)
     {
-        bool b = ((fputc(_Byte, _File) != -1) ? true : false);
-        return b;
+        return fputc(_Byte, _File) != -1;
     }
 
     /// <summary>
@@ -287,8 +264,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool khm(sbyte* _Byte, _iobuf* _File)
     {
-        bool b = ((ungetc((byte)(*_Byte), _File) != -1) ? true : false);
-        return b;
+        return ungetc((byte)(*_Byte), _File) != -1;
     }
 
     /// <summary>
@@ -315,20 +291,17 @@ internal partial class Module1
 
     internal static __std_fs_file_attr khn(__std_fs_file_attr _Left, __std_fs_file_attr _Right)
     {
-        __std_fs_file_attr b = _Left & _Right;
-        return b;
+        return _Left & _Right;
     }
 
     internal static __std_fs_stats_flags khn(__std_fs_stats_flags _Left, __std_fs_stats_flags _Right)
     {
-        __std_fs_stats_flags b = _Left & _Right;
-        return b;
+        return _Left & _Right;
     }
 
     internal static __std_fs_stats_flags kho(__std_fs_stats_flags _Left, __std_fs_stats_flags _Right)
     {
-        __std_fs_stats_flags b = _Left | _Right;
-        return b;
+        return _Left | _Right;
     }
 
     /// <summary>
@@ -337,14 +310,12 @@ internal partial class Module1
     internal static unsafe __std_fs_stats_flags* khp(__std_fs_stats_flags* _Left, __std_fs_stats_flags _Right)
     {
         *_Left = kho(*_Left, _Right);
-        __std_fs_stats_flags* b = _Left;
-        return b;
+        return _Left;
     }
 
     internal static unsafe sbyte* kht(std.iq* this_)
     {
-        sbyte* b = *(sbyte**)this_;
-        return b;
+        return *(sbyte**)this_;
     }
 
     /// <summary>
@@ -374,25 +345,22 @@ internal partial class Module1
         // After the subtraction, one unsigned compare checks both bounds. Values below the base
         // wrap to huge numbers, so the result is true only for the 26 values starting at the base.
         num -= 3801153u;
-        return ((num < 26) ? true : false) != false;
+        return num < 26;
     }
 
     internal static unsafe char* khy(std.ip* this_)
     {
-        char* b = *(char**)this_;
-        return b;
+        return *(char**)this_;
     }
 
     internal static unsafe char* khz(char* _First, char* _Last)
     {
-        char* b = muw(khx(_First, _Last), _Last, cmi);
-        return b;
+        return muw(khx(_First, _Last), _Last, cmi);
     }
 
     internal static unsafe __std_win_error kif(std.filesystem._Find_file_handle* this_, char* _Path_spec, __std_fs_find_data* _Results)
     {
-        __std_win_error b = __std_fs_directory_iterator_open(_Path_spec, (__std_fs_dir_handle*)this_, _Results);
-        return b;
+        return __std_fs_directory_iterator_open(_Path_spec, (__std_fs_dir_handle*)this_, _Results);
     }
 
     internal static unsafe void kig(std.filesystem._Find_file_handle* this_)
@@ -403,27 +371,23 @@ internal partial class Module1
     internal static unsafe std.filesystem.path* kij(std.filesystem.path* this_, std.filesystem.path* _Replacement)
     {
         kii(this_);
-        std.filesystem.path* b = kih(this_, _Replacement);
-        return b;
+        return kih(this_, _Replacement);
     }
 
     internal static unsafe std.hc* kik(std.filesystem.path* this_)
     {
-        std.hc* b = (std.hc*)this_;
-        return b;
+        return (std.hc*)this_;
     }
 
     internal static unsafe char* kil(std.filesystem.path* this_)
     {
-        char* b = lvl((std.hc*)this_);
-        return b;
+        return lvl((std.hc*)this_);
     }
 
     internal static unsafe std.filesystem.path* kiq(std.filesystem.path* this_, std.filesystem.path* _Right)
     {
         lvu((std.hc*)this_, (std.hc*)_Right);
-        std.filesystem.path* b = this_;
-        return b;
+        return this_;
     }
 
     internal static unsafe void kir(std.jv* this_)
@@ -516,8 +480,7 @@ internal partial class Module1
 
     internal static unsafe std.filesystem.file_type kjn(std.filesystem.file_status* this_)
     {
-        std.filesystem.file_type b = (std.filesystem.file_type)(*(int*)this_);
-        return b;
+        return (std.filesystem.file_type)(*(int*)this_);
     }
 
     internal static unsafe std.filesystem._File_status_and_error* kjy(std.filesystem._File_status_and_error* this_)
@@ -528,8 +491,7 @@ internal partial class Module1
 
     internal static std.filesystem.directory_options kka(std.filesystem.directory_options _Left, std.filesystem.directory_options _Right)
     {
-        std.filesystem.directory_options b = _Left & _Right;
-        return b;
+        return _Left & _Right;
     }
 
     /// <summary>
@@ -562,20 +524,17 @@ internal partial class Module1
     internal static unsafe std.filesystem.path* scg(std.filesystem.path* this_, std.filesystem.path* _Right)
     {
         sew((std.hc*)this_, (std.hc*)_Right);
-        std.filesystem.path* b = this_;
-        return b;
+        return this_;
     }
 
     internal static unsafe std.filesystem.directory_entry* kkj(std.filesystem.directory_iterator* this_)
     {
-        std.filesystem.directory_entry* b = (std.filesystem.directory_entry*)mvo((std.tj*)this_);
-        return b;
+        return (std.filesystem.directory_entry*)mvo((std.tj*)this_);
     }
 
     internal static unsafe bool kkl(std.filesystem.directory_iterator* this_, std.filesystem.directory_iterator* _Rhs)
     {
-        bool b = mvp((std.tj*)this_, (std.tj*)_Rhs);
-        return b;
+        return mvp((std.tj*)this_, (std.tj*)_Rhs);
     }
 
     internal static unsafe std.tj* kkm(std.tj* this_)
@@ -603,8 +562,7 @@ internal partial class Module1
 
     internal static unsafe CppUtils.LogLevel* kky(CppUtils.LogProperties* this_)
     {
-        CppUtils.LogLevel* b = (CppUtils.LogLevel*)this_;
-        return b;
+        return (CppUtils.LogLevel*)this_;
     }
 
     internal static unsafe void klq(bool cond, std.gl* msg)
@@ -617,8 +575,7 @@ internal partial class Module1
     /// </summary>
     internal static VertexProperty kls(VertexProperty prop)
     {
-        VertexProperty b = ~prop;
-        return b;
+        return ~prop;
     }
 
     /// <summary>
@@ -627,15 +584,13 @@ internal partial class Module1
     internal static unsafe VertexProperty* klt(VertexProperty* lhs, VertexProperty rhs)
     {
         *lhs |= rhs;
-        VertexProperty* b = lhs;
-        return b;
+        return lhs;
     }
 
     internal static unsafe VertexProperty* klu(VertexProperty* lhs, VertexProperty rhs)
     {
         *lhs &= rhs;
-        VertexProperty* b = lhs;
-        return b;
+        return lhs;
     }
 
     /// <summary>
@@ -643,39 +598,34 @@ internal partial class Module1
     /// </summary>
     internal static bool klv(VertexProperty lhs, VertexProperty rhs)
     {
-        return ((lhs & rhs) != 0) ? true : false;
+        return (lhs & rhs) != 0;
     }
 
     internal static unsafe bool kme(Vertex* this_)
     {
-        bool b = kmd(this_, VertexProperty.BOUNDARY_VERTEX);
-        return b;
+        return kmd(this_, VertexProperty.BOUNDARY_VERTEX);
     }
 
     internal static unsafe bool kmf(Vertex* this_)
     {
-        bool b = kmd(this_, VertexProperty.CORNER_NODE);
-        return b;
+        return kmd(this_, VertexProperty.CORNER_NODE);
     }
 
     internal static unsafe bool kmg(Vertex* this_)
     {
-        bool b = kmd(this_, VertexProperty.CREASE_NODE);
-        return b;
+        return kmd(this_, VertexProperty.CREASE_NODE);
     }
 
     internal static unsafe std.bq.__l2.ow* kmo(std.bq.__l2.ow* this_, Edge** _Off)
     {
         *(Edge***)this_ = _Off;
-        std.bq.__l2.ow* b = this_;
-        return b;
+        return this_;
     }
 
     internal static unsafe std.br.__l2.ox* kmu(std.br.__l2.ox* this_, Facet** _Off)
     {
         *(Facet***)this_ = _Off;
-        std.br.__l2.ox* b = this_;
-        return b;
+        return this_;
     }
 
     internal static unsafe void kmx(std.tx* this_)
@@ -708,18 +658,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool knc(Vertex* v1, Vertex* v2)
     {
-        return ((v1 == v2) ? true : false) != false;
+        return v1 == v2;
     }
 
     internal static unsafe bool knd(Vertex* v1, Vertex* v2)
     {
-        return ((!knc(v1, v2)) ? true : false) != false;
+        return !knc(v1, v2);
     }
 
     internal static unsafe ulong knf(Facet* this_)
     {
-        ulong result = 0uL;
-        return result;
+        return 0uL;
     }
 
     /// <summary>
@@ -728,12 +677,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool knj(Facet* f)
     {
-        return ((f == kni()) ? true : false) != false;
+        return f == kni();
     }
 
     internal static unsafe bool knk(Facet* f)
     {
-        return ((f != kni()) ? true : false) != false;
+        return f != kni();
     }
 
     /// <summary>
@@ -742,56 +691,47 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong knn(NullFacet* this_)
     {
-        ulong result = 0uL;
-        return result;
+        return 0uL;
     }
 
     internal static unsafe int kno(NullFacet* this_)
     {
-        int result = -1;
-        return result;
+        return -1;
     }
 
     internal static unsafe int knp(NullFacet* this_)
     {
-        int result = -1;
-        return result;
+        return -1;
     }
 
     internal static unsafe double knq(NullFacet* this_)
     {
-        double result = 0.0;
-        return result;
+        return 0.0;
     }
 
     internal static unsafe double knr(NullFacet* this_)
     {
-        double result = 0.0;
-        return result;
+        return 0.0;
     }
 
     internal static unsafe double kns(NullFacet* this_)
     {
-        double result = 0.0;
-        return result;
+        return 0.0;
     }
 
     internal static unsafe double knt(NullFacet* this_)
     {
-        double result = 0.0;
-        return result;
+        return 0.0;
     }
 
     internal static unsafe double knu(NullFacet* this_)
     {
-        double result = 0.0;
-        return result;
+        return 0.0;
     }
 
     internal static unsafe Mesh* knv(NullFacet* this_)
     {
-        Mesh* result = (Mesh*)0L;
-        return result;
+        return (Mesh*)0L;
     }
 
     internal static unsafe void koa(NullFacet* this_, bool update_centroid)
@@ -801,7 +741,7 @@ internal partial class Module1
 
     internal static unsafe bool kou(Edge* e)
     {
-        return ((!kot(e)) ? true : false) != false;
+        return !kot(e);
     }
 
     internal static unsafe void kpa(std.ue* this_)
@@ -883,8 +823,7 @@ internal partial class Module1
 
     internal static unsafe std.gt* kqj(CSVBoundaryReader* this_)
     {
-        std.gt* b = (std.gt*)this_;
-        return b;
+        return (std.gt*)this_;
     }
 
     internal static unsafe void kqx(std.un* this_)
@@ -894,8 +833,7 @@ internal partial class Module1
 
     internal static unsafe ulong krb(Domain* this_)
     {
-        ulong b = los((std.za*)this_);
-        return b;
+        return los((std.za*)this_);
     }
 
     internal static unsafe void krj(std.up* this_)
@@ -956,8 +894,7 @@ internal partial class Module1
         double num2 = *lol(edge_lengths, 0uL) * *lol(edge_lengths, 0uL) + *lol(edge_lengths, 1uL) * *lol(edge_lengths, 1uL) + *lol(edge_lengths, 2uL) * *lol(edge_lengths, 2uL);
         // A squared sum that is zero or NaN fails the "> 0" test, so degenerate input yields 0.0
         // instead of a division.
-        double result = ((!(num2 > 0.0)) ? 0.0 : (num / num2));
-        return result;
+        return ((!(num2 > 0.0)) ? 0.0 : (num / num2));
     }
 
     /// <summary>
@@ -977,8 +914,7 @@ internal partial class Module1
         double num7 = mwt(num, num4);
         double num8 = mwt(num2, num5);
         double num9 = mwt(num3, num6);
-        double result = shape_factor * num7 * num8 * num9;
-        return result;
+        return shape_factor * num7 * num8 * num9;
     }
 
     /// <summary>
@@ -987,8 +923,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool kse(double area, CppUtils.uw* edge_lengths)
     {
-        bool b = ((area <= 0.0 || sef(edge_lengths, 0uL) <= 0.0 || sef(edge_lengths, 1uL) <= 0.0 || sef(edge_lengths, 2uL) <= 0.0) ? false : true);
-        return b;
+        return ((area <= 0.0 || sef(edge_lengths, 0uL) <= 0.0 || sef(edge_lengths, 1uL) <= 0.0 || sef(edge_lengths, 2uL) <= 0.0) ? false : true);
     }
 
     /// <summary>
@@ -999,8 +934,7 @@ internal partial class Module1
     {
         double num = 3.4641016151377544 * area;
         double num2 = *lof(edge_lengths, 0uL) * *lof(edge_lengths, 0uL) + *lof(edge_lengths, 1uL) * *lof(edge_lengths, 1uL) + *lof(edge_lengths, 2uL) * *lof(edge_lengths, 2uL) + *lof(edge_lengths, 3uL) * *lof(edge_lengths, 3uL);
-        double result = ((!(num2 > 0.0)) ? 0.0 : (num / num2));
-        return result;
+        return ((!(num2 > 0.0)) ? 0.0 : (num / num2));
     }
 
     /// <summary>
@@ -1021,8 +955,7 @@ internal partial class Module1
         double num10 = mwt(num2, num6);
         double num11 = mwt(num3, num7);
         double num12 = mwt(num4, num8);
-        double result = shape_factor * num9 * num10 * num11 * num12;
-        return result;
+        return shape_factor * num9 * num10 * num11 * num12;
     }
 
     internal static unsafe ulong ksw(Triangle* this_)
@@ -1032,17 +965,17 @@ internal partial class Module1
 
     internal static unsafe bool ktk(Triangle* this_, Vertex* v)
     {
-        return ((mxr(this_, v)) ? true : false) != false;
+        return mxr(this_, v);
     }
 
     internal static unsafe bool ktl(Triangle* this_, Domain* domain)
     {
-        return ((mxs(this_, domain)) ? true : false) != false;
+        return mxs(this_, domain);
     }
 
     internal static unsafe bool ktk(Triangle* this_, CppUtils.uk* verts, double range)
     {
-        return ((mxr(this_, verts, range)) ? true : false) != false;
+        return mxr(this_, verts, range);
     }
 
     internal static unsafe void kts(std.uz* this_)
@@ -1067,7 +1000,7 @@ internal partial class Module1
 
     internal static unsafe bool kuu(Quad* this_, Vertex* v)
     {
-        return ((mxw(this_, v)) ? true : false) != false;
+        return mxw(this_, v);
     }
 
     internal static unsafe void kva(std.ve* this_)
@@ -1090,8 +1023,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int kvg(Mesh* this_)
     {
-        int b = *(int*)this_;
-        return b;
+        return *(int*)this_;
     }
 
     /// <summary>
@@ -1100,6 +1032,6 @@ internal partial class Module1
     /// </summary>
     internal static unsafe bool kvr(Mesh* this_)
     {
-        return ((kvh(this_) == 0 && kvi(this_) == 0 && kvk(this_) == 0) ? true : false) != false;
+        return kvh(this_) == 0 && kvi(this_) == 0 && kvk(this_) == 0;
     }
 }
