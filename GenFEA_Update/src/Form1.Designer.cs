@@ -69,17 +69,17 @@ public partial class Form1 : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = btnUpdate_Click;
+			EventHandler handler = btnUpdate_Click;
 			Button btnUpdate = _btnUpdate;
 			if (btnUpdate != null)
 			{
-				btnUpdate.Click -= value2;
+				btnUpdate.Click -= handler;
 			}
 			_btnUpdate = value;
 			btnUpdate = _btnUpdate;
 			if (btnUpdate != null)
 			{
-				btnUpdate.Click += value2;
+				btnUpdate.Click += handler;
 			}
 		}
 	}
@@ -106,17 +106,17 @@ public partial class Form1 : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler value2 = btnError_Click;
+			EventHandler handler = btnError_Click;
 			Button btnError = _btnError;
 			if (btnError != null)
 			{
-				btnError.Click -= value2;
+				btnError.Click -= handler;
 			}
 			_btnError = value;
 			btnError = _btnError;
 			if (btnError != null)
 			{
-				btnError.Click += value2;
+				btnError.Click += handler;
 			}
 		}
 	}
